@@ -10,7 +10,6 @@ using OCT.DocumentManagement.Common.Install;
 using InstallEXE.Install.Binding;
 using InstallEXE.Install.Handler;
 using InstallEXE.Upgrade.Handler;
-using CommonResources= OCT.DocumentManagement.Common.Resources;
 namespace InstallEXE
 {
     /// <summary>

@@ -1,6 +1,4 @@
 using OCT.DocumentManagement.Common.Install;
-using OCT.DocumentManagement.Common.Setting;
-using OCT.DocumentManagement.WebCommon.Authentication;
 using System;
 
 namespace InstallEXE.Install.Binding
