@@ -367,9 +367,9 @@ namespace InstallEXE
             {
                 base.Uninstall(stateSaver);
                 // Empty when the registry value cannot be read, which turns the paths below into
-                // relative ones such as "OCT\Agent\bin".
+                // relative ones such as "bin". InstalledLocation is the OCT\Agent folder itself.
                 string installPath = this.GetInstallPath();
-                OCTInstallUtilities.OCUnInstall(59, Path.Combine(installPath, "OCT\\Agent\\bin"), logHandler);
+                OCTInstallUtilities.OCUnInstall(59, Path.Combine(installPath, "bin"), logHandler);
 
                 WriteRegistryHandler writeRegistry = new WriteRegistryHandler();
                 writeRegistry.DeleteRegistyr();
