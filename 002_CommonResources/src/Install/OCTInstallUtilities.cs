@@ -66,7 +66,7 @@ namespace OCT.DocumentManagement.Common.Install
                         proc.Start();
                         string output = proc.StandardOutput.ReadToEnd();
                         proc.WaitForExit();
-                        logger.Info("RegAsm exit code {0}: {1}", proc.ExitCode, output);
+                        logger.Info("RegAsm exit code {0}: {1}", proc.ExitCode, output.Trim());
                     }
                 }
                 catch (Exception ex)
