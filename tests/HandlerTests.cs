@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Text;
 using InstallEXE.Install.Handler;
 using InstallEXE.Upgrade.Handler;
 using Microsoft.Win32;
@@ -67,24 +68,21 @@ namespace InstallEXE.Tests
         {
             Directory.CreateDirectory(Agent);
             File.WriteAllBytes(Path.Combine(Agent, "payload.bin"), new byte[5 * 1024 * 1024]);
-            long size = 0;
-            foreach (string file in Directory.GetFiles(Root, "*", SearchOption.AllDirectories))
-            {
-                size += new FileInfo(file).Length;
-            }
             WriteRegistryHandler registry = new WriteRegistryHandler();
 
             registry.Write64BitRegistry(Root, false);
 
-            Assert.Equal((size / 1024).ToString(), File.ReadAllText(Path.Combine(Registry64, "EstimatedSize")));
-            Assert.Equal(Path.Combine(Root, @"OCT\Agent\Uninstall\OCTAgentUninstallationCaller.exe"), File.ReadAllText(Path.Combine(Registry64, "UninstallString")));
-            Assert.Equal(Path.Combine(Root, @"OCT\Agent"), File.ReadAllText(Path.Combine(Registry64, "InstalledLocation")));
+            Assert.Equal(5 * 1024, BitConverter.ToInt32(File.ReadAllBytes(Path.Combine(Registry64, "EstimatedSize")), 0));
+            Assert.Equal(Path.Combine(Root, @"OCT\Agent\Uninstall\OCTAgentUninstallationCaller.exe") + "\0", File.ReadAllText(Path.Combine(Registry64, "UninstallString"), Encoding.Unicode));
+            Assert.Equal(Path.Combine(Root, @"OCT\Agent") + "\0", File.ReadAllText(Path.Combine(Registry64, "InstalledLocation"), Encoding.Unicode));
+            registry.Write64BitRegistry(Path.Combine(Root, "Programmé"), false);
+            Assert.Equal(Path.Combine(Root, "Programmé", @"OCT\Agent") + "\0", File.ReadAllText(Path.Combine(Registry64, "InstalledLocation"), Encoding.Unicode));
             registry.DeleteRegistyr();
             Assert.False(Directory.Exists(Registry64));
         }
 
         [Fact]
-        public void StartProcessRunsThePostInstallToolAndLogsAMissingOne()
+        public void StartProcessRunsThePostInstallToolAndFailsOnAMissingOne()
         {
             Directory.CreateDirectory(Path.Combine(Agent, "bin"));
             File.Copy(Compile("OCTAgentPostInstall.exe",
@@ -93,7 +91,7 @@ namespace InstallEXE.Tests
             StartProcessHandler handler = new StartProcessHandler();
 
             handler.StartProcess(Root, "/config now", false);
-            handler.StartProcess(Root, "/config now", true);
+            Assert.ThrowsAny<Exception>(() => handler.StartProcess(Root, "/config now", true));
 
             Assert.Equal("/config now", File.ReadAllText(Path.Combine(Agent, "bin", "args.txt")));
             Assert.Contains("APPSDMSInstallation.exe failed", LogText());

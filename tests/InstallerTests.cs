@@ -22,7 +22,7 @@ namespace InstallEXE.Tests
             WriteRegistryHandler registry = new WriteRegistryHandler();
             Assert.Equal(Path.Combine(Root, @"OCT\Agent"), registry.GetValue(AgentKey, "InstalledLocation"));
             Assert.Equal("1.0.0001", registry.GetValue(AgentKey, "DisplayVersion"));
-            Assert.Equal("1.0.0001", File.ReadAllText(Path.Combine(Registry64, "DisplayVersion")));
+            Assert.Equal("1.0.0001\0", File.ReadAllText(Path.Combine(Registry64, "DisplayVersion"), System.Text.Encoding.Unicode));
             string config = File.ReadAllText(Path.Combine(Agent, "bin", "AgentCommunicationSettings.xml"));
             Assert.Contains("<ManagerAddress>127.0.0.1</ManagerAddress>", config);
             Assert.Contains("<ManagerPort>" + ManagerPort + "</ManagerPort>", config);

@@ -22,6 +22,7 @@ namespace InstallEXE.Tests
         {
             Directory.CreateDirectory(Path.Combine(Agent, "bin"));
             File.Copy(ContextMenuAssembly(), Path.Combine(Agent, "bin", "OCTAgentContextMenu.dll"));
+            File.Copy(ContextMenuAssembly(), Path.Combine(Agent, "bin", "OCTAgentComExtension.dll"));
             new WriteRegistryHandler().WriteRegistry(Root, false);
             FlushAgentKey();
 

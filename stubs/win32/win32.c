@@ -96,14 +96,39 @@ int RegOpenKeyEx(unsigned int hKey, const char *lpSubKey, int ulOptions, int sam
     return ERROR_SUCCESS;
 }
 
-int RegSetValueEx(uintptr_t hKey, const char *lpValueName, int Reserved, int dwType, const unsigned char *lpData,
-                  int cbData)
+/* The wide form: the value name comes as UTF-16 and names the file in UTF-8; the data is kept as
+ * given (a REG_SZ value as UTF-16 with its terminating null). */
+int RegSetValueExW(uintptr_t hKey, const uint16_t *lpValueName, int Reserved, int dwType, const unsigned char *lpData,
+                   int cbData)
 {
-    const char *name = (lpValueName == NULL || *lpValueName == '\0') ? "(Default)" : lpValueName;
-    char *path;
+    char name[1024], *path, *p = name;
+    uint32_t c;
     FILE *file;
     if (hKey == 0)
         return ERROR_INVALID_HANDLE;
+    for (; lpValueName != NULL && *lpValueName && p < name + sizeof(name) - 5; lpValueName++) {
+        c = *lpValueName;
+        if (c >= 0xD800 && c < 0xDC00 && lpValueName[1] >= 0xDC00 && lpValueName[1] < 0xE000)
+            c = 0x10000 + ((c - 0xD800) << 10) + (*++lpValueName - 0xDC00);
+        if (c < 0x80) {
+            *p++ = (char)c;
+        } else if (c < 0x800) {
+            *p++ = (char)(0xC0 | c >> 6);
+            *p++ = (char)(0x80 | (c & 0x3F));
+        } else if (c < 0x10000) {
+            *p++ = (char)(0xE0 | c >> 12);
+            *p++ = (char)(0x80 | (c >> 6 & 0x3F));
+            *p++ = (char)(0x80 | (c & 0x3F));
+        } else {
+            *p++ = (char)(0xF0 | c >> 18);
+            *p++ = (char)(0x80 | (c >> 12 & 0x3F));
+            *p++ = (char)(0x80 | (c >> 6 & 0x3F));
+            *p++ = (char)(0x80 | (c & 0x3F));
+        }
+    }
+    *p = '\0';
+    if (name[0] == '\0')
+        strcpy(name, "(Default)");
     path = malloc(strlen((char *)hKey) + strlen(name) + 2);
     sprintf(path, "%s/%s", (char *)hKey, name);
     file = fopen(path, "wb");

@@ -57,7 +57,7 @@ namespace TestProcessor
                 RegistryKey parent = Registry.LocalMachine;
                 string installPath;
                 Boolean isApp = Convert.ToBoolean(args[1]);
-                RegistryKey installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\OCTAgent")));
+                RegistryKey installInfo;
                 if(isApp)
                 {
                     installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MasAgent")));
@@ -69,6 +69,7 @@ namespace TestProcessor
                 // A missing key or value gives null and throws here. The catch below logs it, and
                 // RegAsm is not started.
                 installPath = installInfo.GetValue("InstalledLocation").ToString();
+                installInfo.Close();
 
                 if ("-u".Equals(args[0]))
                 {
@@ -98,13 +99,19 @@ namespace TestProcessor
                 proc.StartInfo.RedirectStandardError = true;
                 proc.StartInfo.RedirectStandardInput = true;
                 proc.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
+                proc.OutputDataReceived += (sender, e) => { if (e.Data != null) logHandler.Info("{0}", e.Data); };
                 proc.Start();
-                // Output is read asynchronously so the redirected stdout pipe keeps draining while
-                // WaitForExit blocks. No handler is attached, so the text is discarded.
+                // Output and errors are read asynchronously so both redirected pipes keep draining
+                // while WaitForExit blocks. The output goes to the log; the error text is discarded.
                 proc.BeginOutputReadLine();
-                // The exit code is not read. A failed registration shows only through the logged
-                // lines.
+                proc.BeginErrorReadLine();
                 proc.WaitForExit();
+                // A failed registration is logged and becomes this tool's exit code.
+                if (proc.ExitCode != 0)
+                {
+                    logHandler.Info("RegAsm exit code {0}", proc.ExitCode);
+                    Environment.ExitCode = proc.ExitCode;
+                }
             }
             catch (Exception e)
             {
@@ -145,7 +152,7 @@ namespace TestProcessor
                 RegistryKey parent = Registry.LocalMachine;
                 string installPath;
                 Boolean isApp = Convert.ToBoolean(args[1]);
-                RegistryKey installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\OCTAgent")));
+                RegistryKey installInfo;
                 if (isApp)
                 {
                     installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MasAgent")));
@@ -155,6 +162,7 @@ namespace TestProcessor
                     installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\OCTAgent")));
                 }
                 installPath = installInfo.GetValue("InstalledLocation").ToString();
+                installInfo.Close();
 
                 
                 if ("-u".Equals(args[0]))
@@ -180,9 +188,16 @@ namespace TestProcessor
                 proc.StartInfo.RedirectStandardError = true;
                 proc.StartInfo.RedirectStandardInput = true;
                 proc.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
+                proc.OutputDataReceived += (sender, e) => { if (e.Data != null) logHandler.Info("{0}", e.Data); };
                 proc.Start();
                 proc.BeginOutputReadLine();
+                proc.BeginErrorReadLine();
                 proc.WaitForExit();
+                if (proc.ExitCode != 0)
+                {
+                    logHandler.Info("RegAsm exit code {0}", proc.ExitCode);
+                    Environment.ExitCode = proc.ExitCode;
+                }
             }
             catch (Exception e)
             {

@@ -25,6 +25,7 @@ namespace InstallEXE.Install.Handler
                 logHandler.Info(exec.StartInfo.Arguments);
                 exec.Start();
                 exec.WaitForExit();
+                exec.Close();
             }
             catch (Exception ex)
             {

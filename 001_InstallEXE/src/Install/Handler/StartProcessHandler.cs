@@ -50,12 +50,14 @@ namespace InstallEXE.Install.Handler
                 exec.Start();
                 // Blocks, with no timeout, until the tool exits.
                 exec.WaitForExit();
+                exec.Close();
             }
             catch (Exception ex)
             {
 
-                // Failures are only logged, so the caller cannot tell that the tool did not run.
+                // A failure is logged and thrown on, so the caller learns that the tool did not run.
                 logHandler.Info(string.Format("start process {0} failed, exception information:{1}", fileName, ex.ToString()));
+                throw;
             }
 
         }

@@ -22,8 +22,8 @@ namespace InstallEXE.Install.Handler
         int dwOptions, RegSAM samDesired, SECURITY_ATTRIBUTES lpSecurityAttributes, out UIntPtr phkResult,
         out int lpdwDisposition);
 
-        // Set value into registry
-        [DllImport("advapi32.dll")]
+        // Set value into registry; the wide form, so a REG_SZ value is UTF-16 with a terminating null
+        [DllImport("advapi32.dll", CharSet = CharSet.Unicode)]
         private static extern int RegSetValueEx(UIntPtr hKey, string lpValueName, int Reserved,
         RegValueType dwType, Byte[] lpData, int cbData);
 
@@ -206,11 +206,15 @@ namespace InstallEXE.Install.Handler
                     // 64-bit Windows writes under WOW6432Node; Write64BitRegistry covers the
                     // 64-bit view.
                     RegistryKey rKey = Registry.LocalMachine;
-                    RegistryKey keyMain = rKey.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\OCTAgent");
+                    RegistryKey keyMain;
 
                     if (IsMas)
                     {
                         keyMain = rKey.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\MasAgent");
+                    }
+                    else
+                    {
+                        keyMain = rKey.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\OCTAgent");
                     }
 
 
@@ -225,6 +229,7 @@ namespace InstallEXE.Install.Handler
                     {
                         keyMain.SetValue("InstalledLocation", Path.Combine(InstallPath, @"OCT\Agent"));
                     }
+                    keyMain.Close();
                 }
                 catch (Exception e)
                 {
@@ -263,30 +268,31 @@ namespace InstallEXE.Install.Handler
 
                 //create key parameter
                 RegCreateKeyEx(RegistryHive.LocalMachine, regPath, 0, null, 0, (RegSAM.WOW64_64Key | RegSAM.Write), null, out HKEY, out lpdwDisposition);
-                byte[] keyValBuffer = Encoding.UTF8.GetBytes("1.0.0001");
+                byte[] keyValBuffer = Encoding.Unicode.GetBytes("1.0.0001\0");
                 RegSetValueEx(HKEY, "DisplayVersion", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                // EstimatedSize is kilobytes by integer division over the whole InstallPath tree,
-                // e.g. 5,300,000 bytes gives "5175".
-                keyValBuffer = Encoding.UTF8.GetBytes((this.CalculateDirSize(new DirectoryInfo(InstallPath)) / 1024).ToString());
-                RegSetValueEx(HKEY, "EstimatedSize", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.UTF8.GetBytes(System.IO.Path.Combine(InstallPath, uninstallString));
+                // EstimatedSize is a DWORD of kilobytes by integer division over the agent's folder,
+                // e.g. 5,300,000 bytes gives 5175.
+                keyValBuffer = BitConverter.GetBytes((int)(this.CalculateDirSize(new DirectoryInfo(System.IO.Path.Combine(InstallPath, InstalledLocation))) / 1024));
+                RegSetValueEx(HKEY, "EstimatedSize", 0, RegValueType.REG_DWORD, keyValBuffer, keyValBuffer.Length);
+                keyValBuffer = Encoding.Unicode.GetBytes(System.IO.Path.Combine(InstallPath, uninstallString) + "\0");
                 RegSetValueEx(HKEY, "UninstallString", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.UTF8.GetBytes("http://www.vendor.example/support");
+                keyValBuffer = Encoding.Unicode.GetBytes("http://www.vendor.example/support\0");
                 RegSetValueEx(HKEY, "HelpLink", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
                 // Eight digits, year then month then day, from the local clock.
-                keyValBuffer = Encoding.UTF8.GetBytes(DateTime.Now.ToString("yyyyMMdd"));
+                keyValBuffer = Encoding.Unicode.GetBytes(DateTime.Now.ToString("yyyyMMdd") + "\0");
                 RegSetValueEx(HKEY, "InstallDate", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.UTF8.GetBytes("Example Vendor, Inc.");
+                keyValBuffer = Encoding.Unicode.GetBytes("Example Vendor, Inc.\0");
                 RegSetValueEx(HKEY, "Publisher", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.UTF8.GetBytes("http://www.vendor.example");
+                keyValBuffer = Encoding.Unicode.GetBytes("http://www.vendor.example\0");
                 RegSetValueEx(HKEY, "URLInfoAbout", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.UTF8.GetBytes("http://www.vendor.example/Products");
+                keyValBuffer = Encoding.Unicode.GetBytes("http://www.vendor.example/Products\0");
                 RegSetValueEx(HKEY, "URLUpdateInfo", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
                 // Records the folder the running installer was started from.
-                keyValBuffer = Encoding.UTF8.GetBytes(Application.StartupPath);
+                keyValBuffer = Encoding.Unicode.GetBytes(Application.StartupPath + "\0");
                 RegSetValueEx(HKEY, "InstallSource", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.UTF8.GetBytes(System.IO.Path.Combine(InstallPath, InstalledLocation));
+                keyValBuffer = Encoding.Unicode.GetBytes(System.IO.Path.Combine(InstallPath, InstalledLocation) + "\0");
                 RegSetValueEx(HKEY, "InstalledLocation", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
+                RegCloseKey(HKEY);
 
                 //enable registry reflection in 64 bit system
                 RegEnableReflectionKey(disableReflection);
