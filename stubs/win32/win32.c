@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Windows API that the installer and TestProcessor call (advapi32, shell32 and
  * kernel32), for running them under Mono on Linux. One file, built by stubs/windows-env.sh into
- * libadvapi32.so, libshell32.so and libkernel32.so.
+ * libadvapi32.so (and libAdvapi32.so, the name some imports use), libshell32.so and libkernel32.so.
  *
  * The registry functions keep the 64-bit registry view as folders (keys) and files (a value's
  * bytes) under %SystemDrive%/Registry64/<hive name>. A key handle is the malloc'ed path of its
@@ -9,6 +9,7 @@
  */
 #include <dirent.h>
 #include <errno.h>
+#include <iconv.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -101,34 +102,20 @@ int RegOpenKeyEx(unsigned int hKey, const char *lpSubKey, int ulOptions, int sam
 int RegSetValueExW(uintptr_t hKey, const uint16_t *lpValueName, int Reserved, int dwType, const unsigned char *lpData,
                    int cbData)
 {
-    char name[1024], *path, *p = name;
-    uint32_t c;
+    char name[1024] = "(Default)", *in = (char *)lpValueName, *out = name, *path;
+    size_t inLeft = 0, outLeft = sizeof(name) - 1;
+    iconv_t utf8;
     FILE *file;
     if (hKey == 0)
         return ERROR_INVALID_HANDLE;
-    for (; lpValueName != NULL && *lpValueName && p < name + sizeof(name) - 5; lpValueName++) {
-        c = *lpValueName;
-        if (c >= 0xD800 && c < 0xDC00 && lpValueName[1] >= 0xDC00 && lpValueName[1] < 0xE000)
-            c = 0x10000 + ((c - 0xD800) << 10) + (*++lpValueName - 0xDC00);
-        if (c < 0x80) {
-            *p++ = (char)c;
-        } else if (c < 0x800) {
-            *p++ = (char)(0xC0 | c >> 6);
-            *p++ = (char)(0x80 | (c & 0x3F));
-        } else if (c < 0x10000) {
-            *p++ = (char)(0xE0 | c >> 12);
-            *p++ = (char)(0x80 | (c >> 6 & 0x3F));
-            *p++ = (char)(0x80 | (c & 0x3F));
-        } else {
-            *p++ = (char)(0xF0 | c >> 18);
-            *p++ = (char)(0x80 | (c >> 12 & 0x3F));
-            *p++ = (char)(0x80 | (c >> 6 & 0x3F));
-            *p++ = (char)(0x80 | (c & 0x3F));
-        }
+    while (lpValueName != NULL && lpValueName[inLeft / 2])
+        inLeft += 2;
+    if (inLeft > 0) {
+        utf8 = iconv_open("UTF-8", "UTF-16LE");
+        iconv(utf8, &in, &inLeft, &out, &outLeft);
+        iconv_close(utf8);
+        *out = '\0';
     }
-    *p = '\0';
-    if (name[0] == '\0')
-        strcpy(name, "(Default)");
     path = malloc(strlen((char *)hKey) + strlen(name) + 2);
     sprintf(path, "%s/%s", (char *)hKey, name);
     file = fopen(path, "wb");
