@@ -24,13 +24,13 @@ namespace InstallEXE
             public const string AdobePlugin = "Adobe";
             public const string ExploreMenu = "Menu";
         }
-        private string _myCustomParameter;
-        private string _myOtherCustomParameter;
+        private string _serviceHost;
+        private string _servicePort;
 
         public CustomParameters(InstallContext installContext)
         {
-            _myCustomParameter = installContext.Parameters["ServiceHost"];
-            _myOtherCustomParameter = installContext.Parameters["ServicePort"];
+            _serviceHost = installContext.Parameters["ServiceHost"];
+            _servicePort = installContext.Parameters["ServicePort"];
         }
 
         /// <summary>
@@ -40,23 +40,23 @@ namespace InstallEXE
         {
             if (savedState.Contains(Keys.ServiceHost))
             {
-                _myCustomParameter = (string)savedState[Keys.ServiceHost];
+                _serviceHost = (string)savedState[Keys.ServiceHost];
             }
 
             if (savedState.Contains(Keys.ServicePort))
             {
-                _myOtherCustomParameter = (string)savedState[Keys.ServicePort];
+                _servicePort = (string)savedState[Keys.ServicePort];
             }
         }
 
-        public string DocumentManagementServceHost
+        public string DocumentManagementServiceHost
         {
-            get { return _myCustomParameter; }
+            get { return _serviceHost; }
         }
 
-        public string DocumentManagementServcePort
+        public string DocumentManagementServicePort
         {
-            get { return _myOtherCustomParameter; }
+            get { return _servicePort; }
         }
     }
 

@@ -24,14 +24,14 @@ namespace InstallEXE
         /// </summary>
         [DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
         public static extern void SHChangeNotify(uint wEventId, uint uFlags, IntPtr dwItem1, IntPtr dwItem2);
-        private int porgramScheduleIndex;
+        private int programScheduleIndex;
 
         private IContainer components;
 
         private static OCDeploymentLogger logHandler = new OCDeploymentLogger();
         /// <summary>
         /// Shared settings instance. The values set in Install are the ones later read by
-        /// CheckCommunicatationWithManager, GetInstallPath and the registry steps.
+        /// CheckCommunicationWithManager, GetInstallPath and the registry steps.
         /// </summary>
         AgentCommunicationSettings agentCommunicationSettings = AgentCommunicationSettings.GetInstance();
         /// <summary>
@@ -150,7 +150,7 @@ namespace InstallEXE
                     // The manager check runs before the backup and the deletions, so an
                     // unreachable manager stops the upgrade before the old installation is
                     // touched.
-                    CheckCommunicatationWithManager(agentCommunicationSettings);
+                    CheckCommunicationWithManager(agentCommunicationSettings);
 
                     // Folder of the previous installation, read from the uninstall registry key;
                     // empty when it cannot be read.
@@ -159,7 +159,7 @@ namespace InstallEXE
                     // The backup must come before the old folder is deleted. The log4net copy
                     // after the unzip reads from the AgentBackup folder next to the old
                     // installation.
-                    backupHandler.BackupHistroyFiles(installedPath);
+                    backupHandler.BackupHistoryFiles(installedPath);
 
                     logHandler.Info($"UninstallOCTContextMenu");
 
@@ -182,7 +182,7 @@ namespace InstallEXE
 
                     logHandler.Info($"DeleteRegisty");
                     WriteRegistryHandler registryHandler = new WriteRegistryHandler();
-                    registryHandler.DeleteRegistyr();
+                    registryHandler.DeleteRegistryKey();
 
                     logHandler.Info($"Update Registry");
                     registryHandler.WriteRegistry(installPath, this.agentCommunicationSettings.IsMAS);
@@ -191,7 +191,7 @@ namespace InstallEXE
                     registryHandler.Write64BitRegistry(installPath, this.agentCommunicationSettings.IsMAS);
 
                     logHandler.Info($"Update Configuration Files");
-                    CreatConfigFileHandler configFileHandler = new CreatConfigFileHandler();
+                    CreateConfigFileHandler configFileHandler = new CreateConfigFileHandler();
                     configFileHandler.CreateConfigFile(installPath);
 
                     logHandler.Info($"Update Desktop Shortcut");
@@ -201,7 +201,7 @@ namespace InstallEXE
                     // Copies the saved log4net configuration into the new OCT\Agent folder. It has
                     // to follow the unzip, which would otherwise overwrite it, and precede the
                     // deletion of AgentBackup.
-                    backupHandler.CopyLog4netConfigruationFiles(Path.Combine(Path.GetDirectoryName(installedPath), "AgentBackup"),
+                    backupHandler.CopyLog4netConfigurationFiles(Path.Combine(Path.GetDirectoryName(installedPath), "AgentBackup"),
                         Path.Combine(installPath, "OCT\\Agent"));
 
                     logHandler.Info($"oc install component");
@@ -231,7 +231,7 @@ namespace InstallEXE
                     logHandler.Info($"Install Begin");
                     // Online mode or a passed connection test lets the install continue. A failed
                     // test throws before anything is unpacked.
-                    CheckCommunicatationWithManager(agentCommunicationSettings);
+                    CheckCommunicationWithManager(agentCommunicationSettings);
 
                     logHandler.Info($"UnzipFile");
                     UnzipFileHandler unzipHandler = new UnzipFileHandler();
@@ -252,7 +252,7 @@ namespace InstallEXE
                     registryHandler.Write64BitRegistry(installPath, agentCommunicationSettings.IsMAS);
 
                     logHandler.Info($"Create Configuration File");
-                    CreatConfigFileHandler configFileHandler = new CreatConfigFileHandler();
+                    CreateConfigFileHandler configFileHandler = new CreateConfigFileHandler();
                     configFileHandler.CreateConfigFile(installPath);
 
                     logHandler.Info($"oc install component, ocEnum: {((int)this.agentCommunicationSettings.ocInstallEnum)}");
@@ -285,7 +285,7 @@ namespace InstallEXE
         /// With neither host nor port set, online mode is chosen and no connection is tried. If
         /// only one of them is set, the test still runs with the other one empty.
         /// </summary>
-        private void CheckCommunicatationWithManager(AgentCommunicationSettings agentCommunicationSettings)
+        private void CheckCommunicationWithManager(AgentCommunicationSettings agentCommunicationSettings)
         {
             //if only apply online mode or(apply manager but skip communication with manager)
             if (string.IsNullOrEmpty(agentCommunicationSettings.ManagerAddress) && string.IsNullOrEmpty(agentCommunicationSettings.ManagerPort))
@@ -338,20 +338,20 @@ namespace InstallEXE
             // instead.
             if (stateSaver.Contains(CustomParameters.Keys.ServiceHost))
             {
-                stateSaver[CustomParameters.Keys.ServiceHost] = customParameters.DocumentManagementServceHost;
+                stateSaver[CustomParameters.Keys.ServiceHost] = customParameters.DocumentManagementServiceHost;
             }
             else
             {
-                stateSaver.Add(CustomParameters.Keys.ServiceHost, customParameters.DocumentManagementServceHost);
+                stateSaver.Add(CustomParameters.Keys.ServiceHost, customParameters.DocumentManagementServiceHost);
             }
 
             if (stateSaver.Contains(CustomParameters.Keys.ServicePort))
             {
-                stateSaver[CustomParameters.Keys.ServicePort] = customParameters.DocumentManagementServcePort;
+                stateSaver[CustomParameters.Keys.ServicePort] = customParameters.DocumentManagementServicePort;
             }
             else
             {
-                stateSaver.Add(CustomParameters.Keys.ServicePort, customParameters.DocumentManagementServcePort);
+                stateSaver.Add(CustomParameters.Keys.ServicePort, customParameters.DocumentManagementServicePort);
             }
         }
 
@@ -372,7 +372,7 @@ namespace InstallEXE
                 OCTInstallUtilities.OCUnInstall(59, Path.Combine(installPath, "bin"), logHandler);
 
                 WriteRegistryHandler writeRegistry = new WriteRegistryHandler();
-                writeRegistry.DeleteRegistyr();
+                writeRegistry.DeleteRegistryKey();
 
                 ShortcutHandler shortCutHandler = new ShortcutHandler();
                 shortCutHandler.DeleteStartMenuShortcut();

@@ -19,12 +19,12 @@ namespace InstallEXE.Tests
             File.WriteAllText(Path.Combine(Agent, "bin", "app.config"), "old");
             BackupHandler backup = new BackupHandler();
 
-            backup.BackupHistroyFiles(Path.Combine(Root, @"OCT\Agent"));
+            backup.BackupHistoryFiles(Path.Combine(Root, @"OCT\Agent"));
             Directory.Delete(Agent, true);
             Directory.CreateDirectory(Path.Combine(Agent, "bin", "conf"));
             File.WriteAllText(Path.Combine(Agent, "bin", "conf", "log4net.agent.config"), "new");
             File.WriteAllText(Path.Combine(Agent, "bin", "app.config"), "new");
-            backup.CopyLog4netConfigruationFiles(Path.Combine(Root, @"OCT\AgentBackup"), Path.Combine(Root, @"OCT\Agent"));
+            backup.CopyLog4netConfigurationFiles(Path.Combine(Root, @"OCT\AgentBackup"), Path.Combine(Root, @"OCT\Agent"));
 
             Assert.Equal("old", File.ReadAllText(Path.Combine(Root, "OCT", "AgentBackup", "bin", "app.config")));
             Assert.Equal("old", File.ReadAllText(Path.Combine(Agent, "bin", "conf", "log4net.agent.config")));
@@ -77,7 +77,7 @@ namespace InstallEXE.Tests
             Assert.Equal(Path.Combine(Root, @"OCT\Agent") + "\0", File.ReadAllText(Path.Combine(Registry64, "InstalledLocation"), Encoding.Unicode));
             registry.Write64BitRegistry(Path.Combine(Root, "Programmé"), false);
             Assert.Equal(Path.Combine(Root, "Programmé", @"OCT\Agent") + "\0", File.ReadAllText(Path.Combine(Registry64, "InstalledLocation"), Encoding.Unicode));
-            registry.DeleteRegistyr();
+            registry.DeleteRegistryKey();
             Assert.False(Directory.Exists(Registry64));
         }
 

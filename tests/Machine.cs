@@ -43,7 +43,7 @@ namespace InstallEXE.Tests
         protected Machine()
         {
             Assert.False(string.IsNullOrEmpty(Drive), "run the tests through stubs/windows-env.sh");
-            new WriteRegistryHandler().DeleteRegistyr();
+            new WriteRegistryHandler().DeleteRegistryKey();
             if (Directory.Exists(Path.Combine(Root, "OCT")))
             {
                 Directory.Delete(Path.Combine(Root, "OCT"), true);

@@ -113,7 +113,7 @@ namespace InstallEXE.Install.Handler
             try
             {
                 // Only the DisplayName value is removed here; the key and its other values stay
-                // until DeleteRegistyr runs.
+                // until DeleteRegistryKey runs.
                 if (agentCommunicationSettings.IsMAS)
                 {
                     if (Exists(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MasAgent", "DisplayName"))
@@ -307,7 +307,7 @@ namespace InstallEXE.Install.Handler
         /// <summary>
         /// Delete 64 bit registry
         /// </summary>
-        public void DeleteRegistyr()
+        public void DeleteRegistryKey()
         {
             try
             {

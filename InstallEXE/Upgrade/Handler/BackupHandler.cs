@@ -11,7 +11,7 @@ namespace InstallEXE.Upgrade.Handler
         /// <summary>
         /// Copies the installed agent folder, all of it, to AgentBackup beside it.
         /// </summary>
-        public void BackupHistroyFiles(string installedPath)
+        public void BackupHistoryFiles(string installedPath)
         {
             try
             {
@@ -27,7 +27,7 @@ namespace InstallEXE.Upgrade.Handler
         /// Copies every log4net*.config below backupPath to the same place below agentPath,
         /// overwriting the unpacked ones.
         /// </summary>
-        public void CopyLog4netConfigruationFiles(string backupPath, string agentPath)
+        public void CopyLog4netConfigurationFiles(string backupPath, string agentPath)
         {
             try
             {

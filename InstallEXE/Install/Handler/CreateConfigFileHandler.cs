@@ -5,7 +5,7 @@ using InstallEXE.Install.Binding;
 
 namespace InstallEXE.Install.Handler
 {
-    public class CreatConfigFileHandler
+    public class CreateConfigFileHandler
     {
         private OCDeploymentLogger logHandler = new OCDeploymentLogger();
 
