@@ -420,8 +420,7 @@ namespace InstallEXE
                 }
                 string keyName = "InstalledLocation";
                 WriteRegistryHandler writeRegistry = new WriteRegistryHandler();
-                string regitryValue = writeRegistry.GetValue(registryPath, keyName);
-                return regitryValue;
+                return writeRegistry.GetValue(registryPath, keyName);
             }
             catch
             {

@@ -60,11 +60,11 @@ namespace TestProcessor
                 RegistryKey installInfo;
                 if(isApp)
                 {
-                    installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MasAgent")));
+                    installInfo = parent.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MasAgent");
                 }
                 else
                 {
-                    installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\OCTAgent")));
+                    installInfo = parent.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\OCTAgent");
                 }
                 // A missing key or value gives null and throws here. The catch below logs it, and
                 // RegAsm is not started.
@@ -98,7 +98,7 @@ namespace TestProcessor
                 proc.StartInfo.RedirectStandardOutput = true;
                 proc.StartInfo.RedirectStandardError = true;
                 proc.StartInfo.RedirectStandardInput = true;
-                proc.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
+                proc.StartInfo.StandardOutputEncoding = Encoding.UTF8;
                 proc.OutputDataReceived += (sender, e) => { if (e.Data != null) logHandler.Info("{0}", e.Data); };
                 proc.Start();
                 // Output and errors are read asynchronously so both redirected pipes keep draining
@@ -155,11 +155,11 @@ namespace TestProcessor
                 RegistryKey installInfo;
                 if (isApp)
                 {
-                    installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MasAgent")));
+                    installInfo = parent.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MasAgent");
                 }
                 else
                 {
-                    installInfo = parent.OpenSubKey(((@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\OCTAgent")));
+                    installInfo = parent.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\OCTAgent");
                 }
                 installPath = installInfo.GetValue("InstalledLocation").ToString();
                 installInfo.Close();
@@ -187,7 +187,7 @@ namespace TestProcessor
                 proc.StartInfo.RedirectStandardOutput = true;
                 proc.StartInfo.RedirectStandardError = true;
                 proc.StartInfo.RedirectStandardInput = true;
-                proc.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
+                proc.StartInfo.StandardOutputEncoding = Encoding.UTF8;
                 proc.OutputDataReceived += (sender, e) => { if (e.Data != null) logHandler.Info("{0}", e.Data); };
                 proc.Start();
                 proc.BeginOutputReadLine();

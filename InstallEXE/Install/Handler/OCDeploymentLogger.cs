@@ -100,7 +100,7 @@ namespace InstallEXE.Install.Handler
                 // With SystemDrive "C:" this gives "C:\OCMSI.Info".
                 string logPath = bootDrive + @"\" + logName;
                 // The file is opened in append mode and closed again for every line.
-                sw = new StreamWriter(string.Format(@logPath), true);
+                sw = new StreamWriter(logPath, true);
                 // The message is always parsed as a composite format, so text with stray braces
                 // throws here, is caught below, and that line is lost.
                 sw.WriteLine(string.Format("{0} {1} {2}", DateTime.UtcNow, 

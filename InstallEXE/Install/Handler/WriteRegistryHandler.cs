@@ -194,12 +194,10 @@ namespace InstallEXE.Install.Handler
         /// <summary>
         /// Write the installation path into registry
         /// </summary>
-        public void WriteRegistry(string MSIInstallPath, Boolean IsMas)
+        public void WriteRegistry(string installPath, Boolean IsMas)
         {
             try
             {
-                string InstallPath = MSIInstallPath;
-
                 try
                 {
                     // Registry.LocalMachine follows the process's view, so a 32-bit process on
@@ -223,11 +221,11 @@ namespace InstallEXE.Install.Handler
                     if (IsMas)
                     {
                         // Relative parts are appended, e.g. "C:\Prog" gives "C:\Prog\Mas\Agent".
-                        keyMain.SetValue("InstalledLocation", Path.Combine(InstallPath, @"Mas\Agent"));
+                        keyMain.SetValue("InstalledLocation", Path.Combine(installPath, @"Mas\Agent"));
                     }
                     else
                     {
-                        keyMain.SetValue("InstalledLocation", Path.Combine(InstallPath, @"OCT\Agent"));
+                        keyMain.SetValue("InstalledLocation", Path.Combine(installPath, @"OCT\Agent"));
                     }
                     keyMain.Close();
                 }
@@ -242,12 +240,10 @@ namespace InstallEXE.Install.Handler
         /// <summary>
         /// Writing 64 bit registry
         /// </summary>
-        public void Write64BitRegistry(string MSIInstallPath, Boolean IsMas)
+        public void Write64BitRegistry(string installPath, Boolean IsMas)
         {
             try
             {
-                string InstallPath = MSIInstallPath;
-
                 //create/open 64 bit registry key interface parameter
                 UIntPtr HKEY = new UIntPtr(0x80000002);
                 IntPtr disableReflection = IntPtr.Zero;
@@ -272,9 +268,9 @@ namespace InstallEXE.Install.Handler
                 RegSetValueEx(HKEY, "DisplayVersion", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
                 // EstimatedSize is a DWORD of kilobytes by integer division over the agent's folder,
                 // e.g. 5,300,000 bytes gives 5175.
-                keyValBuffer = BitConverter.GetBytes((int)(this.CalculateDirSize(new DirectoryInfo(System.IO.Path.Combine(InstallPath, InstalledLocation))) / 1024));
+                keyValBuffer = BitConverter.GetBytes((int)(this.CalculateDirSize(new DirectoryInfo(Path.Combine(installPath, InstalledLocation))) / 1024));
                 RegSetValueEx(HKEY, "EstimatedSize", 0, RegValueType.REG_DWORD, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.Unicode.GetBytes(System.IO.Path.Combine(InstallPath, uninstallString) + "\0");
+                keyValBuffer = Encoding.Unicode.GetBytes(Path.Combine(installPath, uninstallString) + "\0");
                 RegSetValueEx(HKEY, "UninstallString", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
                 keyValBuffer = Encoding.Unicode.GetBytes("http://www.vendor.example/support\0");
                 RegSetValueEx(HKEY, "HelpLink", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
@@ -290,7 +286,7 @@ namespace InstallEXE.Install.Handler
                 // Records the folder the running installer was started from.
                 keyValBuffer = Encoding.Unicode.GetBytes(Application.StartupPath + "\0");
                 RegSetValueEx(HKEY, "InstallSource", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
-                keyValBuffer = Encoding.Unicode.GetBytes(System.IO.Path.Combine(InstallPath, InstalledLocation) + "\0");
+                keyValBuffer = Encoding.Unicode.GetBytes(Path.Combine(installPath, InstalledLocation) + "\0");
                 RegSetValueEx(HKEY, "InstalledLocation", 0, RegValueType.REG_SZ, keyValBuffer, keyValBuffer.Length);
                 RegCloseKey(HKEY);
 
@@ -460,7 +456,7 @@ namespace InstallEXE.Install.Handler
             }
             catch
             {
-                return string.Empty.Trim();
+                return string.Empty;
             }
             finally
             {
